@@ -8,6 +8,16 @@ namespace TurboRater.ApiClients.Imp.PRISATRO.WebApiClients.Imp
 	/// The attribute holds the name the client maps to on the service side, so a rename of the
 	/// class in C# leaves the wire name unchanged.
 	/// </summary>
+	/// <summary>
+	/// A lead, addressed by its RecordId.
+	/// </summary>
+	[Key("RecordId")]
+	[OriginalNameAttribute("Lead")]
+	public class Lead : BaseEntityType
+	{
+		[OriginalNameAttribute("RecordId")]
+		public int RecordId { get; set; }
+	}
 	[OriginalNameAttribute("LeadSingle")]
 	public class LeadSingle : DataServiceQuerySingle<Lead>
 	{
