@@ -53,9 +53,11 @@ namespace ApiClients.Tests
             var own = context.CreateQuery<ApiEmbeddedRatingAgency>("ApiEmbeddedRatingAgency").ByKey("EMB-2");
 
             Assert.EndsWith("ApiAgency('EMB-1')/" + typeof(ApiEmbeddedRatingAgency).FullName, cast.RequestUri.ToString());
-            Assert.Equal(("EMB-1", 5), (cast.GetValue().AgencyID, cast.GetValue().NumUsers));
+            var castValue = cast.GetValue();
+            Assert.Equal(("EMB-1", 5), (castValue.AgencyID, castValue.NumUsers));
             Assert.Equal(new[] { "U-4" }, cast.Users.ToList().Select(u => u.UserID));
-            Assert.Equal(("EMB-2", 3), (own.GetValue().AgencyID, own.GetValue().NumUsers));
+            var ownValue = own.GetValue();
+            Assert.Equal(("EMB-2", 3), (ownValue.AgencyID, ownValue.NumUsers));
             Assert.Equal(new[] { "LOC-3" }, own.Locations.ToList().Select(l => l.AgencyLocationID));
         }
 
