@@ -5,10 +5,6 @@ namespace TurboRater.ApiClients.Imp.PRISATRO.WebApiClients.Imp
 	using TurboRater.ApiClients.Imp.Prisatro.EFContexts;
 	using TurboRater.ApiClients.Imp.PRISATRO.Insurance;
 	/// <summary>
-	/// The attribute holds the name the client maps to on the service side, so a rename of the
-	/// class in C# leaves the wire name unchanged.
-	/// </summary>
-	/// <summary>
 	/// A lead, addressed by its RecordId.
 	/// </summary>
 	[Key("RecordId")]
@@ -18,6 +14,10 @@ namespace TurboRater.ApiClients.Imp.PRISATRO.WebApiClients.Imp
 		[OriginalNameAttribute("RecordId")]
 		public int RecordId { get; set; }
 	}
+	/// <summary>
+	/// The attribute holds the name the client maps to on the service side, so a rename of the
+	/// class in C# leaves the wire name unchanged.
+	/// </summary>
 	[OriginalNameAttribute("LeadSingle")]
 	public class LeadSingle : DataServiceQuerySingle<Lead>
 	{
