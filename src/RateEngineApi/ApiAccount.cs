@@ -18,12 +18,12 @@ namespace TurboRater.ApiClients.RateEngineApi
         /// <summary>
         /// The user id.
         /// </summary>
-        private Guid? UserId { get; set; }
+        public Guid? UserId { get; set; }
 
         /// <summary>
         /// The profile record id.
         /// </summary>
-        private int ProfileRecordId { get; set; }
+        public int ProfileRecordId { get; set; }
 
         /// <summary>
         /// A value indicating whether phone code entry is allowed.

@@ -35,7 +35,8 @@ namespace ApiClients.Tests
         {
             var agencyId = Guid.NewGuid();
             var locationId = Guid.NewGuid();
-            var account = RoundTrip(new ApiAccount { AgencyId = agencyId, AllowPhoneCode = true, LocationId = locationId });
+            var userId = Guid.NewGuid();
+            var account = RoundTrip(new ApiAccount { AgencyId = agencyId, UserId = userId, ProfileRecordId = 42, AllowPhoneCode = true, LocationId = locationId });
             var item = RoundTrip(new ApiListItem { Text = "Texas", Value = "TX" });
             var endorsement = RoundTrip(new Endorsement2
             {
@@ -48,7 +49,7 @@ namespace ApiClients.Tests
             var expiration = new DateTime(2026, 12, 31, 23, 0, 0);
             var wrapper = RoundTrip(new PRISATRORateEngineRequestWrapper { Request = new PRISATRORateEngineRequest(), Expiration = expiration });
 
-            Assert.Equal((agencyId, true, (Guid?)locationId), (account.AgencyId, account.AllowPhoneCode, account.LocationId));
+            Assert.Equal((agencyId, (Guid?)userId, 42, true, (Guid?)locationId), (account.AgencyId, account.UserId, account.ProfileRecordId, account.AllowPhoneCode, account.LocationId));
             Assert.Equal(("Texas", "TX"), (item.Text, item.Value));
             Assert.Equal(("Water backup", 12.5, "WB"), (endorsement.Name, endorsement.Premium, endorsement.Identifier));
             Assert.Single(endorsement.Limits);
