@@ -2,8 +2,8 @@ namespace TurboRater.ApiClients.Imp.PRISATRO.Insurance
 {
     using Microsoft.OData.Client;
     /// <summary>
-    /// The attribute keeps the service-side name tied to the class name shown here. Unlike the
-    /// others, no ByKey shown here returns this type.
+    /// The attribute keeps the service-side name tied to this class name. The ByKey helpers in
+    /// this namespace return this type.
     /// </summary>
     [OriginalNameAttribute("QuoteTemplateSingle")]
     public class QuoteTemplateSingle : DataServiceQuerySingle<QuoteTemplate>
