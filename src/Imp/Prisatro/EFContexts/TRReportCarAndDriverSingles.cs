@@ -1,6 +1,5 @@
 namespace TurboRater.ApiClients.Imp.Prisatro.EFContexts
 {
-    #region Query Single Wrappers for Complex Types
     /// <summary>
     /// Query single for term TurboRater.ApiClients.Imp.Prisatro.EFContexts.TRReportCar
     /// </summary>
@@ -73,5 +72,4 @@ namespace TurboRater.ApiClients.Imp.Prisatro.EFContexts
             }
         }
     }
-    #endregion
 }
