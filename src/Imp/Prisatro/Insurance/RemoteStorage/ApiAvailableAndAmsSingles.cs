@@ -58,4 +58,3 @@ namespace TurboRater.ApiClients.Imp.PRISATRO.Insurance.RemoteStorage
 	}
 
 }
-#pragma warning restore 1591
